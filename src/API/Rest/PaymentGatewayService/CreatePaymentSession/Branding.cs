@@ -1,0 +1,8 @@
+namespace SyleVel.D2CPlatform.Models.API.Rest.PaymentGatewayService.CreatePaymentSession
+{
+    public class Branding
+    {
+        public string Key { get; set; }
+        public string Value { get; set; }
+    }
+}
