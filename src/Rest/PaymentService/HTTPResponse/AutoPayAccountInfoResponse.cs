@@ -1,3 +1,4 @@
+using SyleVel.D2CPlatform.Models.BusinessEntity.Payments;
 using SyleVel.D2CPlatform.Utils.Interface;
 using System.Collections.Generic;
 
