@@ -25,10 +25,7 @@ namespace SyleVel.D2CPlatform.Models.BusinessEntity.TheHub.Request
         public bool Live_Webinar { get; set; }
         [JsonProperty("custom_360_Premier")]
         public bool Custom_360_Premier { get; set; }
-        /// <summary>
-        /// The JSON name has a trailing space and must match exactly what the receiver reads.
-        /// </summary>
-        [JsonProperty("series_Sort_Order ")]
+        [JsonProperty("series_Sort_Order")]
         public int Series_Sort_Order { get; set; }
         [JsonProperty("video")]
         public bool Video { get; set; }

@@ -1,5 +1,6 @@
 using SyleVel.D2CPlatform.Models.Extensions;
 using System;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
 
@@ -37,9 +38,8 @@ namespace SyleVel.D2CPlatform.Models.API.WCF.WCFProxyService.Claims.GetClaimsByP
         public DateTime? DateOfBirth { get; set; }
 
         /// <summary>
-        /// Leading and trailing blanks are trimmed, so a missing first or last name does not leave
-        /// stray spaces.
+        /// The non-empty parts joined with single spaces, so a missing part leaves no stray space.
         /// </summary>
-        public string FullName => $"{FirstName}{MiddleName:1} {LastName}{Suffix:1}".Trim();
+        public string FullName => string.Join(" ", new[] { FirstName, MiddleName, LastName, Suffix }.Where(part => !string.IsNullOrEmpty(part)));
     }
 }
