@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
@@ -75,12 +74,7 @@ namespace SyleVel.D2CPlatform.Utils.Interface
         /// </summary>
         protected void Set<T>(ref T? field, T? value, bool trackChange = true, [CallerMemberName] string propertyName = null) where T : struct
         {
-            if (Nullable.Equals(field, value))
-            {
-                return;
-            }
-            field = value;
-            OnChanged(trackChange, propertyName);
+            Set<T?>(ref field, value, trackChange, propertyName);
         }
 
         /// <summary>
