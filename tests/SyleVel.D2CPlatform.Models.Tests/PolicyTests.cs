@@ -63,6 +63,11 @@ namespace SyleVel.D2CPlatform.Models.Tests
             Assert.Equal("Lienholder", vehicle.AdditionalInterests[0].Type);
             Assert.Equal("Tampa", vehicle.GaragingAddress.City);
             Assert.Equal("MC-2002", response.AssociatedPolicies[0].PolicyNumber);
+
+            // SubData written out and read back carries each flag once and records it as changed.
+            var subDataJson = JsonConvert.SerializeObject(response.PolicyInfo.SubData);
+            Assert.DoesNotContain("_isEnrolledInAutoPay", subDataJson);
+            Assert.Contains("IsEnrolledInAutoPay", JsonConvert.DeserializeObject<SubData>(subDataJson).ChangedProperties);
         }
 
         [Fact]

@@ -16,23 +16,19 @@ namespace SyleVel.D2CPlatform.Models.BusinessEntity.Policy
         private string _documentDeliveryMethod;
         private bool _isEligibleForEnrollGopaperless;
         private bool _isGoPaperlessConsentPending;
-        /// <summary>
-        /// Several backing fields in this class are public and can be written directly, which
-        /// bypasses Set and so records no change.
-        /// </summary>
-        public DateTime? _policyCancellationDate;
+        private DateTime? _policyCancellationDate;
         private string _outBoundCallsOptIn;
-        public bool _isEmailAvailable;
-        public bool _isEligibleForACHPayments;
-        public bool _isEligibleForIDCards;
-        public bool _isFullTimerPolicy;
+        private bool _isEmailAvailable;
+        private bool _isEligibleForACHPayments;
+        private bool _isEligibleForIDCards;
+        private bool _isFullTimerPolicy;
         private bool _marketingOptOut;
         private bool _isCrossSellAllowed;
         private bool _isLearningCenterAllowed;
         private bool _isRequoteEligible;
-        public bool _isEligibleForAutoPayEnroll;
-        public bool _isEligibleForAutoPayChange;
-        public bool _isEnrolledInAutoPay;
+        private bool _isEligibleForAutoPayEnroll;
+        private bool _isEligibleForAutoPayChange;
+        private bool _isEnrolledInAutoPay;
         private int _desiredDraftDay;
         private bool _agencyServicedPolicy;
         private bool _acceptCheck;
